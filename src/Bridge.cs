@@ -38,6 +38,7 @@ public class Bridge : MonoBehaviour
     
     public void RatePressed()
     {
+        Application.OpenURL ("market://details?id=" + Application.identifier);
     }
     
     public void Buycoins(UnityEvent e, float newPrice)
