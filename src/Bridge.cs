@@ -111,8 +111,8 @@ public class Bridge : MonoBehaviour
 
     }
 
-    public void TutorialPlayed(int lession)
+    public void TutorialPlayed(int lesson)
     {
-        FirebaseAnalytics.LogEvent("tutorial_played_" + lession);
+        FirebaseAnalytics.LogEvent("tutorial_played_" + lesson);
     }
 }
