@@ -37,4 +37,4 @@ namespace UnityEngine.Events
     public class UnityEvent { public void Invoke() { Console.WriteLine("UnityEvent invoked"); } }
 }
 
-namespace UnityEngine.UI { public class Placeholder { } }
+namespace UnityEngine.UI { }
